@@ -17,8 +17,8 @@ namespace Blue_Console
     public partial class BlueConsole : DevComponents.DotNetBar.Office2007RibbonForm
     {
         /// <summary>
-        /// The name is relative, so the file is resolved against the process's current directory
-        /// rather than the executable's folder.
+        /// XMLConfig is created with UserAppDataPath true, so the file sits in the parent folder of
+        /// Application.UserAppDataPath.
         /// </summary>
         private static string xmlFilePath = "app.config.xml";
         private XMLConfig myConfig;
@@ -536,11 +536,6 @@ namespace Blue_Console
 
                 charEvent[0] = kPEvent.KeyChar;
 
-                // Characters from '`' (96) to 'i' (105) are shifted down by 48, giving '0' (48) to
-                // '9' (57). For example, 'a' (97) is sent as '1' (49).
-                if ((charEvent[0] >= '`') && (charEvent[0] <= 'i'))
-                    charEvent[0] = (char)(charEvent[0] - '0');
-
                 if (!comm.WriteData(charEvent, false))
                 {
                     if (InvokeRequired)
@@ -609,9 +604,9 @@ namespace Blue_Console
         /// <summary>
         /// The config holds list indices, as SaveToXML writes them, so reordering a combo's items
         /// changes what a saved index means. An index past the end is skipped and the default
-        /// stays. A missing node comes back as "False", which Convert.ToInt16 rejects. The catch
-        /// then refills and resets the port settings, and the entries after the failing one are not
-        /// read.
+        /// stays. A missing node comes back as "0", the first entry. A value that is not a number
+        /// makes Convert.ToInt16 throw; the catch then refills and resets the port settings, and
+        /// the entries after the failing one are not read.
         /// </summary>
         private void LoadFromConfig()
         {
@@ -637,7 +632,7 @@ namespace Blue_Console
                 if (selectValue < comboDataBits.Items.Count)
                     comboDataBits.SelectedIndex = selectValue;
 
-                // A missing node reads as "False", so tool tips turn off.
+                // A missing node reads as "0", which Convert.ToBoolean rejects, so the catch runs.
                 showToolTips = Convert.ToBoolean(myConfig.GetInnerTextSingle("//showtooltips"));
                 cbShowToolTips.Checked = showToolTips;
                 superTooltip1.Enabled = showToolTips;

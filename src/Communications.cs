@@ -7,6 +7,8 @@ using DevComponents.DotNetBar.Controls;
 
 namespace Blue_Console
 {
+    public delegate void DataReceivedDelegate(string Data);
+
     /// <summary>
     /// Holds the port settings as strings. They are parsed and applied to the SerialPort only when
     /// OpenPort is called.
@@ -322,9 +324,11 @@ namespace Blue_Console
         private void CleanComBuffer(SerialPort myPort) {
             try {
                 // Errors while draining are swallowed, so a failed drain never stops the write
-                // that follows.
+                // that follows. Mono's Read waits for data even when asked for none, so an empty
+                // buffer is not read.
                 byte[] buffer = new byte[myPort.BytesToRead];
-                myPort.Read(buffer, 0, buffer.Length);
+                if (buffer.Length > 0)
+                    myPort.Read(buffer, 0, buffer.Length);
             }
             catch (Exception) {
             }

@@ -12,7 +12,7 @@ namespace Blue_Console {
     /// and most failures are logged and flagged on the parent's ExceptionHappened instead of being
     /// thrown.
     /// </summary>
-    public class XMLConfig {
+    public partial class XMLConfig {
         protected static readonly ILog log = LogManager.GetLogger(typeof(XMLConfig));
 
         private BlueConsole myParent;

@@ -1,0 +1,56 @@
+using System.IO;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using Xunit;
+
+namespace BlueConsole.Tests
+{
+    /// <summary>J13 and J15: settings saved at File > Exit and read back at the next start.</summary>
+    public class SettingsTests
+    {
+        [Fact]
+        public void ExitSavesTheChoicesAndTheNextWindowShowsThem()
+        {
+            Window.Run(() =>
+            {
+                Blue_Console.BlueConsole form = Window.Open(false);
+                form.comboComPort.SelectedItem = Window.PortName;
+                form.comboBaud.SelectedIndex = 3;
+                form.comboParity.SelectedIndex = 2;
+                form.comboStopBits.SelectedIndex = 2;
+                form.comboDataBits.SelectedIndex = 1;
+                Window.Get<CheckBoxItem>(form, "cbShowToolTips").Checked = false;
+                Window.Call(form, "cbShowToolTips_Click");
+                Window.Get<CheckBoxItem>(form, "cbEcho").Checked = true;
+                Window.Call(form, "btnExit_Click");
+                Assert.True(form.IsDisposed);
+
+                Blue_Console.BlueConsole again = Window.Open(true);
+                string expected = "COM Settings: " + Window.PortName + ", 38400, 6, " + again.comboParity.Items[2] + ", " + again.comboStopBits.Items[2];
+                Assert.Equal(expected, Window.Get<LabelItem>(again, "lblComSettings").Text);
+                Assert.False(Window.Get<CheckBoxItem>(again, "cbShowToolTips").Checked);
+                Assert.False(Window.Get<SuperTooltip>(again, "superTooltip1").Enabled);
+                Assert.True(Window.Get<CheckBoxItem>(again, "cbEcho").Checked);
+                again.Dispose();
+            });
+        }
+
+        [Fact]
+        public void SavedValueThatIsNotANumberLeavesTheDefaults()
+        {
+            Window.Run(() =>
+            {
+                Blue_Console.BlueConsole form = new Blue_Console.BlueConsole();
+                File.WriteAllText(Window.ConfigPath(form), "<?xml version=\"1.0\" encoding=\"UTF-8\"?><oblaria.config>" +
+                    "<comsettings><port>0</port><baud>3</baud><parity>0</parity><stopbits>one</stopbits><databits>0</databits></comsettings>" +
+                    "</oblaria.config>");
+                form.Show();
+                Application.DoEvents();
+
+                Assert.Equal("9600", form.comboBaud.Text);
+                Assert.Equal("8", form.comboDataBits.Text);
+                form.Dispose();
+            });
+        }
+    }
+}
