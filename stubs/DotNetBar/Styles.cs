@@ -81,7 +81,8 @@ namespace DevComponents.DotNetBar
     /// <summary>Shows each item's header and body as a plain tool tip on the item's controls.</summary>
     public class SuperTooltip : Component
     {
-        private readonly ToolTip tip = new ToolTip();
+        // ShowAlways: with no window manager (Xvfb) the window never counts as active.
+        private readonly ToolTip tip = new ToolTip { ShowAlways = true };
 
         public bool Enabled
         {
