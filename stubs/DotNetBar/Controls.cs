@@ -71,20 +71,23 @@ namespace DevComponents.DotNetBar
         public ElementStyle StyleMouseOver { get; } = new ElementStyle();
     }
 
-    /// <summary>A captioned group showing its items across, or down when LayoutOrientation is Vertical.</summary>
+    /// <summary>A captioned group showing its items in an ItemContainer, laid out as that container lays them.</summary>
     public class RibbonBar : GroupBox
     {
-        private readonly FlowLayoutPanel flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
-        private eOrientation orientation;
+        private readonly ItemContainer content = new ItemContainer();
 
         public RibbonBar()
         {
             AutoSize = true;
-            Items = new SubItemsCollection(item => flow.Controls.Add(item.Control));
-            Controls.Add(flow);
+            content.Control.Dock = DockStyle.Fill;
+            Controls.Add(content.Control);
         }
 
-        public SubItemsCollection Items { get; private set; }
+        public SubItemsCollection Items
+        {
+            get { return content.SubItems; }
+        }
+
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public ElementStyle BackgroundMouseOverStyle { get; } = new ElementStyle();
         public ElementStyle TitleStyle { get; } = new ElementStyle();
@@ -100,23 +103,19 @@ namespace DevComponents.DotNetBar
 
         public eOrientation LayoutOrientation
         {
-            get { return orientation; }
-            set
-            {
-                orientation = value;
-                flow.FlowDirection = value == eOrientation.Vertical ? FlowDirection.TopDown : FlowDirection.LeftToRight;
-            }
+            get { return content.LayoutOrientation; }
+            set { content.LayoutOrientation = value; }
         }
 
         public override Size GetPreferredSize(Size proposedSize)
         {
-            Size content = flow.GetPreferredSize(Size.Empty);
-            return new Size(content.Width + Padding.Horizontal + 6, Height);
+            Size size = content.Control.GetPreferredSize(Size.Empty);
+            return new Size(size.Width + Padding.Horizontal + 6, Height);
         }
 
         public void RecalcLayout()
         {
-            flow.PerformLayout();
+            content.Control.PerformLayout();
             PerformLayout();
         }
     }
