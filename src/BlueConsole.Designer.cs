@@ -1103,6 +1103,7 @@ namespace Blue_Console
             // bwSendData
             // 
             this.bwSendData.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwSendData_DoWork);
+            this.bwSendData.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwSendData_RunWorkerCompleted);
             // 
             // saveFileDialogData
             // 

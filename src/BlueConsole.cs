@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -40,6 +41,8 @@ namespace Blue_Console
 
         private Communications comm = new Communications();
         private bool comOpen = false;
+        /// <summary>Keys typed while the previous key is still being sent, in typing order.</summary>
+        private Queue<KeyPressEventArgs> pendingKeys = new Queue<KeyPressEventArgs>();
         /// <summary>
         /// Holds everything appended to the window since the last clear, plus echoed keystrokes.
         /// Snapshot writes this buffer.
@@ -415,10 +418,13 @@ namespace Blue_Console
                 {
                     if (comOpen == true)
                     {
-                        // The key goes out on the worker thread. RunWorkerAsync throws if the
-                        // previous key is still being sent, and that ends in the message box
-                        // below.
-                        bwSendData.RunWorkerAsync(e);
+                        // The key goes out on the worker thread. While the previous key is
+                        // still being sent it waits in pendingKeys, and the worker's completion
+                        // sends it.
+                        if (bwSendData.IsBusy)
+                            pendingKeys.Enqueue(e);
+                        else
+                            bwSendData.RunWorkerAsync(e);
                     }
 
                     // Only echo back to terminal window if echo is enabled
@@ -555,6 +561,18 @@ namespace Blue_Console
             {
                 MessageBoxEx.Show(ex.ToString());
             }
+        }
+
+        /// <summary>
+        /// Runs on the UI thread. Sends the next waiting key; keys still waiting after a
+        /// disconnect are dropped.
+        /// </summary>
+        private void bwSendData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (comOpen && pendingKeys.Count > 0)
+                bwSendData.RunWorkerAsync(pendingKeys.Dequeue());
+            else
+                pendingKeys.Clear();
         }
         #endregion SendData Worker Methods
         #endregion BackgroundWorkers
@@ -800,14 +818,19 @@ namespace Blue_Console
                                     OSVersion = "XP";
                                 break;
                             case 6:
-                                // Minor 0 gives Vista and minor 2 gives 8; every other 6.x minor
-                                // falls through to 7.
+                                // Minor 0 gives Vista, 2 gives 8 and 3 gives 8.1; every other
+                                // 6.x minor falls through to 7.
                                 if (versionInfo.Minor == 0)
                                     OSVersion = "Vista";
                                 else if (versionInfo.Minor == 2)
                                     OSVersion = "8";
+                                else if (versionInfo.Minor == 3)
+                                    OSVersion = "8.1";
                                 else
                                     OSVersion = "7";
+                                break;
+                            case 10:
+                                OSVersion = "10";
                                 break;
                             default:
                                 break;

@@ -356,13 +356,14 @@ namespace Blue_Console
 
                 char [] comBuffer = new char[bufferSize];
                 
-                comPort.Read(comBuffer, 0, bufferSize);
+                int count = comPort.Read(comBuffer, 0, bufferSize);
                
                 // Each event overwrites RcvdData, so it holds only the latest chunk, not the
                 // accumulated stream.
-                rcvdData = new string(comBuffer);
+                rcvdData = new string(comBuffer, 0, count);
 
-                DataReceivedEvent(rcvdData);
+                if (DataReceivedEvent != null)
+                    DataReceivedEvent(rcvdData);
 
             }
             catch (Exception ex) {

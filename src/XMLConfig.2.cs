@@ -188,12 +188,21 @@ namespace Blue_Console {
                 XmlNode rootNode = doc.DocumentElement;
                 XmlNode SubNode = CreateNode(NodeName);
 
-                // When CreateNode returns a node that is already in the document, appending it
-                // here moves it under the document element.
-                rootNode.AppendChild(SubNode);
+                // A node that CreateNode found already in the document stays where it is; only a
+                // new one is put under the document element.
+                if (SubNode != null && SubNode.ParentNode == null)
+                    rootNode.AppendChild(SubNode);
                 doc.Save(filePath);
                 
                 XmlNode node = doc.SelectSingleNode(NodeName);
+
+                // The created nodes may not be where NodeName points, as with "/a" when the
+                // document element is not "a"; that is logged like the other failures.
+                if (node == null) {
+                    myParent.ExceptionHappened = true;
+                    log.Error("ReplaceInnerText: " + NodeName + " not found after it was created");
+                    return;
+                }
 
                 node.InnerText = TextToWrite;
                 doc.Save(filePath);
@@ -220,12 +229,12 @@ namespace Blue_Console {
          *  </test2>
          * </test>
          */
-        public XmlNode CreateNode(string NodeName) {
-            // Example for "a/b/c": a new "a" is made holding the result for "b/c". For "b/c", the
-            // first "b" anywhere in the document, found with "//b", is reused, or a new detached
-            // one is made, and a new "c" is appended to it. That last step returns the parent "b",
-            // not the leaf. A single name is appended to the document element and saved right
-            // away.
+        public XmlNode CreateNode(string NodeName, bool reuseParent = true) {
+            // Example for "a/b/c": a new "a" is made holding a new "b" that holds a new "c". For
+            // "b/c" alone, the first "b" anywhere in the document, found with "//b", is reused,
+            // or a new detached one is made, and a new "c" is appended to it. That last step
+            // returns the parent "b", not the leaf. A single name is appended to the document
+            // element and saved right away.
             try {
                 string nodeName = NodeName;
                 //Strip off any '/' to enable parsing
@@ -245,7 +254,7 @@ namespace Blue_Console {
                     if (nodeName.Contains('/')) { //This node is not the last one, continue building the tree
                         //continue building until found last node (test5 in same file)
                         XmlNode newNode = doc.CreateElement(pn);
-                        XmlNode subNode = CreateNode(nodeName);
+                        XmlNode subNode = CreateNode(nodeName, false);
                         newNode.AppendChild(subNode);
 
                         return newNode;
@@ -253,7 +262,8 @@ namespace Blue_Console {
                     else { //This node is the last one, stop building the tree
                         //This node is the last node in the tree
                         string parentSearchTxt = "//" + pn;
-                        XmlNode tmpNode = doc.SelectSingleNode(parentSearchTxt);
+                        // Under a new node nothing is reused, so no element elsewhere is moved.
+                        XmlNode tmpNode = reuseParent ? doc.SelectSingleNode(parentSearchTxt) : null;
                         if (tmpNode == null) {
                             tmpNode = doc.CreateElement(pn);
                         }

@@ -82,6 +82,20 @@ namespace BlueConsole.Tests
                     Assert.Equal("h", Window.Read(device, 1));
                     Assert.False(key.Handled);
                     Assert.Equal("h", Window.Get<string>(form, "allRcvData"));
+
+                    // Keys typed while the previous one is still being sent all go out, in order.
+                    var dialogs = Window.Answering(() =>
+                    {
+                        Window.Call(form, "tbTerminalWindow_KeyPress", null, new KeyPressEventArgs('x'));
+                        Window.Call(form, "tbTerminalWindow_KeyPress", null, new KeyPressEventArgs('y'));
+                        for (int i = 0; i < 250 && device.BytesToRead < 2; i++)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(20);
+                        }
+                    });
+                    Assert.Empty(dialogs);
+                    Assert.Equal("xy", Window.Read(device, 2));
                 }
             });
         }

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Xml;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Xunit;
@@ -32,6 +34,32 @@ namespace BlueConsole.Tests
                 Assert.False(Window.Get<SuperTooltip>(again, "superTooltip1").Enabled);
                 Assert.True(Window.Get<CheckBoxItem>(again, "cbEcho").Checked);
                 again.Dispose();
+            });
+        }
+
+        [Fact]
+        public void MissingPathsAreBuiltWithoutMovingOtherElements()
+        {
+            Window.Run(() =>
+            {
+                Blue_Console.BlueConsole form = new Blue_Console.BlueConsole();
+                string path = Path.Combine(Path.GetTempPath(), "blueconsole-" + Guid.NewGuid().ToString("N") + ".xml");
+                File.WriteAllText(path, "<oblaria.config><profile><comsettings/><b/></profile></oblaria.config>");
+                Blue_Console.XMLConfig config = new Blue_Console.XMLConfig(path, form, false);
+                Assert.True(config.LoadXMLFromFile(false));
+
+                config.ReplaceInnerText("1", "//comsettings/port");
+                config.ReplaceInnerText("2", "//a/b/c");
+                // Created where the path does not point: logged, not thrown.
+                Assert.Null(Record.Exception(() => config.ReplaceInnerText("3", "/comsettings/port")));
+
+                XmlDocument saved = new XmlDocument();
+                saved.Load(path);
+                File.Delete(path);
+                form.Dispose();
+                Assert.Equal("1", saved.SelectSingleNode("/oblaria.config/profile/comsettings/port")?.InnerText);
+                Assert.NotNull(saved.SelectSingleNode("/oblaria.config/profile/b"));
+                Assert.Equal("2", saved.SelectSingleNode("/oblaria.config/a/b/c")?.InnerText);
             });
         }
 
